@@ -374,8 +374,7 @@ namespace H0791MT
 			}
 		}
 		/// <summary>
-		/// This block covers entries 40 down to 22. The M box for 28 breaks the naming pattern; see
-		/// CheckBox28 below.
+		/// This block covers entries 40 down to 22 and keeps the M-then-T pairing.
 		/// </summary>
 		internal virtual System.Windows.Forms.CheckBox ChkM40
 		{
@@ -665,29 +664,18 @@ namespace H0791MT
 				_ChkT29 = value;
 			}
 		}
-		/// <summary>
-		/// This property sits in the M slot for entry 28, but it is named CheckBox28, not ChkM28.
-		/// Anything that builds member names from "ChkM" plus a number will not reach it. The pair
-		/// for entry 28 is therefore CheckBox28 and ChkT28.
-		/// </summary>
-		internal virtual System.Windows.Forms.CheckBox CheckBox28
+		internal virtual System.Windows.Forms.CheckBox ChkM28
 		{
 			get
 			{
-				return _CheckBox28;
+				return _ChkM28;
 			}
-			// The lock is the same as on every other setter, even though the name differs.
-			// Renaming this property moves every internal caller with it. A derived form that
-			// overrides it under the old name stops compiling until it is renamed too.
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				_CheckBox28 = value;
+				_ChkM28 = value;
 			}
 		}
-		/// <summary>
-		/// ChkT28 keeps the usual name, so only the M side of entry 28 needs special handling.
-		/// </summary>
 		internal virtual System.Windows.Forms.CheckBox ChkT28
 		{
 			get
@@ -1355,5 +1343,61 @@ namespace H0791MT
 				_ChkT79 = value;
 			}
 		}
+
+		// The boxes behind the properties above, each M box with its T box.
+		private System.Windows.Forms.CheckBox _ChkM06, _ChkT06;
+		private System.Windows.Forms.CheckBox _ChkM05, _ChkT05;
+		private System.Windows.Forms.CheckBox _ChkM16, _ChkT16;
+		private System.Windows.Forms.CheckBox _ChkM15, _ChkT15;
+		private System.Windows.Forms.CheckBox _ChkM14, _ChkT14;
+		private System.Windows.Forms.CheckBox _ChkM13, _ChkT13;
+		private System.Windows.Forms.CheckBox _ChkM12, _ChkT12;
+		private System.Windows.Forms.CheckBox _ChkM11, _ChkT11;
+		private System.Windows.Forms.CheckBox _ChkM10, _ChkT10;
+		private System.Windows.Forms.CheckBox _ChkM09, _ChkT09;
+		private System.Windows.Forms.CheckBox _ChkM20, _ChkT20;
+		private System.Windows.Forms.CheckBox _ChkM19, _ChkT19;
+		private System.Windows.Forms.CheckBox _ChkM18, _ChkT18;
+		private System.Windows.Forms.CheckBox _ChkM17, _ChkT17;
+		private System.Windows.Forms.CheckBox _ChkM40, _ChkT40;
+		private System.Windows.Forms.CheckBox _ChkM39, _ChkT39;
+		private System.Windows.Forms.CheckBox _ChkM38, _ChkT38;
+		private System.Windows.Forms.CheckBox _ChkM37, _ChkT37;
+		private System.Windows.Forms.CheckBox _ChkM36, _ChkT36;
+		private System.Windows.Forms.CheckBox _ChkM35, _ChkT35;
+		private System.Windows.Forms.CheckBox _ChkM34, _ChkT34;
+		private System.Windows.Forms.CheckBox _ChkM33, _ChkT33;
+		private System.Windows.Forms.CheckBox _ChkM32, _ChkT32;
+		private System.Windows.Forms.CheckBox _ChkM31, _ChkT31;
+		private System.Windows.Forms.CheckBox _ChkM30, _ChkT30;
+		private System.Windows.Forms.CheckBox _ChkM29, _ChkT29;
+		private System.Windows.Forms.CheckBox _ChkM28, _ChkT28;
+		private System.Windows.Forms.CheckBox _ChkM27, _ChkT27;
+		private System.Windows.Forms.CheckBox _ChkM26, _ChkT26;
+		private System.Windows.Forms.CheckBox _ChkM25, _ChkT25;
+		private System.Windows.Forms.CheckBox _ChkM24, _ChkT24;
+		private System.Windows.Forms.CheckBox _ChkM23, _ChkT23;
+		private System.Windows.Forms.CheckBox _ChkM22, _ChkT22;
+		private System.Windows.Forms.CheckBox _ChkM60, _ChkT60;
+		private System.Windows.Forms.CheckBox _ChkM59, _ChkT59;
+		private System.Windows.Forms.CheckBox _ChkM58, _ChkT58;
+		private System.Windows.Forms.CheckBox _ChkM57, _ChkT57;
+		private System.Windows.Forms.CheckBox _ChkM56, _ChkT56;
+		private System.Windows.Forms.CheckBox _ChkM55, _ChkT55;
+		private System.Windows.Forms.CheckBox _ChkM54, _ChkT54;
+		private System.Windows.Forms.CheckBox _ChkM53, _ChkT53;
+		private System.Windows.Forms.CheckBox _ChkM52, _ChkT52;
+		private System.Windows.Forms.CheckBox _ChkM51, _ChkT51;
+		private System.Windows.Forms.CheckBox _ChkM50, _ChkT50;
+		private System.Windows.Forms.CheckBox _ChkM49, _ChkT49;
+		private System.Windows.Forms.CheckBox _ChkM48, _ChkT48;
+		private System.Windows.Forms.CheckBox _ChkM47, _ChkT47;
+		private System.Windows.Forms.CheckBox _ChkM46, _ChkT46;
+		private System.Windows.Forms.CheckBox _ChkM45, _ChkT45;
+		private System.Windows.Forms.CheckBox _ChkM44, _ChkT44;
+		private System.Windows.Forms.CheckBox _ChkM43, _ChkT43;
+		private System.Windows.Forms.CheckBox _ChkM42, _ChkT42;
+		private System.Windows.Forms.CheckBox _ChkM80, _ChkT80;
+		private System.Windows.Forms.CheckBox _ChkM79, _ChkT79;
 	}
 }
