@@ -103,11 +103,12 @@ namespace H0791MT
         private void FrmMT0391_KeyUp(object sender, KeyEventArgs e)
         {
             // A key acts only when its key-down came on this screen.
-            if (e.KeyCode < Keys.F1 || e.KeyCode > Keys.F24 || !Fkey[e.KeyCode - Keys.F1 + 1])
+            int n = e.KeyCode - Keys.F1 + 1;
+            if (n < 1 || n > 24 || !Fkey[n])
             {
                 return;
             }
-            Fkey[e.KeyCode - Keys.F1 + 1] = false;
+            Fkey[n] = false;
             switch (e.KeyCode)
             {
                 case Keys.F1: //登録

@@ -15,7 +15,7 @@ public class FrmH0791MT_変更Tests : IDisposable
     FrmH0791MT_変更 form;
 
     // Writes the definition file and opens the screen on it, as the program does.
-    FrmH0791MT_変更 Open(FrmH0791MT_変更.XmlData data)
+    void Open(FrmH0791MT_変更.XmlData data)
     {
         Directory.CreateDirectory(Path.GetDirectoryName(File));
         using (StreamWriter writer = new StreamWriter(File, false, Shift_JIS))
@@ -25,7 +25,6 @@ public class FrmH0791MT_変更Tests : IDisposable
         form = new FrmH0791MT_変更();
         form.Show();
         Application.DoEvents();
-        return form;
     }
 
     // A key message to the control with the cursor, as the screen receives it from the keyboard.
