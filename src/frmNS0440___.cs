@@ -17,10 +17,10 @@ namespace H0791MT
         {
             // The handlers are attached before InitializeComponent, so they are already in place
             // when the form loads and is shown.
-            KeyUp += FrmMT0391_KeyUp;
-            Load += FrmMT0391_変更_Load;
-            Shown += FrmMT0391_変更_Shown;
-            KeyDown += FrmMT0391_変更_KeyDown;
+            KeyUp += FrmH0791MT_変更_KeyUp;
+            Load += FrmH0791MT_変更_Load;
+            Shown += FrmH0791MT_変更_Shown;
+            KeyDown += FrmH0791MT_変更_KeyDown;
 
             mXml画面定義 = default(FrmH0791MT_変更.XmlData);
             mstr画面定義_File = "\\INI\\H0791MT_移動CSV取込.xml";
@@ -52,7 +52,7 @@ namespace H0791MT
             }
         }
 
-        private void FrmMT0391_変更_Load(object sender, System.EventArgs e)
+        private void FrmH0791MT_変更_Load(object sender, System.EventArgs e)
         {
             using (System.IO.StreamReader reader = new System.IO.StreamReader(Application.StartupPath + mstr画面定義_File, Shift_JIS))
             {
@@ -82,7 +82,7 @@ namespace H0791MT
             }
         }
 
-        private void FrmMT0391_変更_Shown(object sender, System.EventArgs e)
+        private void FrmH0791MT_変更_Shown(object sender, System.EventArgs e)
         {
             txtName.Focus();
         }
@@ -92,7 +92,7 @@ namespace H0791MT
             txtSyubetu_Nm.Enabled = ChkSyobetu.Checked;
         }
 
-        private void FrmMT0391_変更_KeyDown(object sender, KeyEventArgs e)
+        private void FrmH0791MT_変更_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode >= Keys.F1 && e.KeyCode <= Keys.F24)
             {
@@ -100,7 +100,7 @@ namespace H0791MT
             }
         }
 
-        private void FrmMT0391_KeyUp(object sender, KeyEventArgs e)
+        private void FrmH0791MT_変更_KeyUp(object sender, KeyEventArgs e)
         {
             // A key acts only when its key-down came on this screen.
             int n = e.KeyCode - Keys.F1 + 1;
